@@ -15,11 +15,11 @@ namespace SOLLETRO
                 // Every UI culture other than zh-TW uses the en-US resources.
                 if (!Thread.CurrentThread.CurrentUICulture.TextInfo.CultureName.Equals("zh-TW", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    manager = new ResourceManager("SOLLETRO.Resources.en-US", typeof(SR).Assembly);
+                    manager = new ResourceManager("SOLLETRO.InternalResources.en-US", typeof(SR).Assembly);
                 }
                 else
                 {
-                    manager = new ResourceManager("SOLLETRO.Resources.zh-TW", typeof(SR).Assembly);
+                    manager = new ResourceManager("SOLLETRO.InternalResources.zh-TW", typeof(SR).Assembly);
                 }
                 return manager;
             }

@@ -174,7 +174,9 @@ namespace SOLLETRO.Configuration
 
         static PluginConfiguration()
         {
-            if (!string.IsNullOrEmpty(HttpRuntime.AppDomainId))
+            // ASP.NET sets ".appId" on its AppDomain (HttpRuntime.AppDomainId reads it); under Mono,
+            // touching HttpRuntime outside ASP.NET swaps the application's config for the web one.
+            if (!string.IsNullOrEmpty(AppDomain.CurrentDomain.GetData(".appId") as string))
                 sectionName = "solletro.web/plugin";
             else
                 sectionName = "solletro/plugin";
