@@ -38,7 +38,7 @@ namespace SAPStandIn
         {
             new[] { "RFC_READ_TABLE|External access to R/3 tables via RFC",
                 "I QUERY_TABLE C 30", "I DELIMITER C 1 opt", "I NO_DATA C 1 opt", "I ROWSKIPS I 4 opt", "I ROWCOUNT I 4 opt",
-                "T OPTIONS RFC_DB_OPT", "T FIELDS RFC_DB_FLD", "T DATA TAB512" },
+                "T DATA TAB512", "T FIELDS RFC_DB_FLD", "T OPTIONS RFC_DB_OPT" },
             new[] { "RFC_GET_FUNCTION_INTERFACE|Interface of a function module",
                 "I FUNCNAME C 30", "I LANGUAGE C 1 opt", "T PARAMS RFC_FUNINT" },
             new[] { "Z_READ_FUNCTION_METADATA|Reads the metadata of a function module",
