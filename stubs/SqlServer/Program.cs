@@ -160,9 +160,7 @@ namespace SqlServerStandIn
             env.WriteByte(4);
             WriteBVarChar(env, "4096");
             WriteBVarChar(env, "4096");
-            ms.WriteByte(0xE3);
-            WriteUInt16(ms, (int)env.Length);
-            env.WriteTo(ms);
+            WriteToken(ms, 0xE3, env);
             ms.WriteByte(0xE3);
             WriteUInt16(ms, 1 + 1 + Collation.Length + 1);
             ms.WriteByte(7);
@@ -175,9 +173,7 @@ namespace SqlServerStandIn
             ack.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 }, 0, 4);
             WriteBVarChar(ack, "SqlServerStandIn");
             ack.Write(new byte[] { 15, 0, 0x07, 0xD0 }, 0, 4);
-            ms.WriteByte(0xAD);
-            WriteUInt16(ms, (int)ack.Length);
-            ack.WriteTo(ms);
+            WriteToken(ms, 0xAD, ack);
             WriteDone(ms, 0xFD, 0, 0);
             return ms.ToArray();
         }
@@ -285,15 +281,21 @@ namespace SqlServerStandIn
             WriteBVarChar(body, "");
             body.Write(BitConverter.GetBytes(1), 0, 4);    // line
             MemoryStream ms = new MemoryStream();
-            ms.WriteByte(0xAA);
-            WriteUInt16(ms, (int)body.Length);
-            body.WriteTo(ms);
+            WriteToken(ms, 0xAA, body);
             WriteDone(ms, 0xFD, 0x0002, 0);
             return ms.ToArray();
         }
         #endregion
 
         #region Writing
+        /// <summary>A token whose body follows its USHORT length.</summary>
+        static void WriteToken(Stream s, byte token, MemoryStream body)
+        {
+            s.WriteByte(token);
+            WriteUInt16(s, (int)body.Length);
+            body.WriteTo(s);
+        }
+
         static void WriteDone(Stream s, byte token, int status, long rows)
         {
             s.WriteByte(token);
