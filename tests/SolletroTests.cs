@@ -147,7 +147,7 @@ namespace Tests
         static StaticMethodInvoker Create()
         {
             var invoker = new StaticMethodInvoker();
-            invoker.RegiseterDefaultGroupMethods(new[] { "SOLLETRO.dll" });
+            invoker.RegiseterDefaultGroupMethods(new[] { "ExampleActions.dll" });
             invoker.RegiseterMethodGroup("Named", new[] { "Tests.dll" });
             invoker.RegiseterMethodGroup("Common_Tests", new[] { "Tests.dll" });
             return invoker;
@@ -159,8 +159,8 @@ namespace Tests
             var invoker = Create();
             var p = new NameValueCollection { { "a", "1" } };
             Assert.Equal("tests:1", invoker.InvokeMethod("Named", "OnlyInTests", "Tests", Nv, new object[] { p }));
-            string encoded = (string)invoker.InvokeMethod("Named", "Encode", null, Str, new object[] { "x" });
-            Assert.Equal("x", Encrypt.Decode(encoded));
+            var echo = (System.Data.DataTable)invoker.InvokeMethod("Named", "Echo", "ExampleActions", Nv, new object[] { p });
+            Assert.Equal("1", echo.Rows[0]["a"]);
             Assert.Equal("tests:1", invoker.InvokeMethod("Unregistered", "OnlyInTests", "Tests", Nv, new object[] { p }));
         }
 
@@ -170,8 +170,8 @@ namespace Tests
             var invoker = Create();
             var missing = Assert.Throws<InvalidOperationException>(() => invoker.InvokeMethod("Named", "Nope", null, Str, new object[] { "x" }));
             Assert.Contains("Nope(String)", missing.Message);
-            invoker.RegiseterMethodGroup("Twice", new[] { "Tests.dll", "SOLLETRO.dll" });
-            var twice = Assert.Throws<InvalidOperationException>(() => invoker.GetMethodInfo("Twice", "ParseNameValueCollection", null, Str));
+            invoker.RegiseterMethodGroup("Twice", new[] { "Tests.dll", "ExampleActions.dll" });
+            var twice = Assert.Throws<InvalidOperationException>(() => invoker.GetMethodInfo("Twice", "Echo", null, Nv));
             Assert.StartsWith("Duplicate method name", twice.Message);
             Assert.Throws<ArgumentNullException>(() => invoker.InvokeMethod("Named", "Nope", null, new Type[0], new object[0]));
         }
@@ -179,7 +179,7 @@ namespace Tests
 
     public static class Duplicate
     {
-        public static NameValueCollection ParseNameValueCollection(string s) { return null; }
+        public static System.Data.DataTable Echo(NameValueCollection p) { return null; }
     }
 
     public class LotusNotesTests
