@@ -143,10 +143,9 @@ namespace SAP.Connector
         }
 
         /// <summary>Rows of a structure type as a DataTable whose columns are the fields' ABAP names.</summary>
-        internal static DataTable ToDataTable(string name, IEnumerable rows, Type rowType = null)
+        static DataTable ToDataTable(string name, IEnumerable rows)
         {
-            if (rowType == null)
-                rowType = rows is SAPTable ? ((SAPTable)rows).CreateNewRow().GetType() : rows.Cast<object>().First().GetType();
+            Type rowType = rows is SAPTable ? ((SAPTable)rows).CreateNewRow().GetType() : rows.Cast<object>().First().GetType();
             DataTable table = new DataTable(name);
             var fields = Fields(rowType).ToList();
             foreach (var field in fields)

@@ -137,13 +137,18 @@ namespace SAPStandIn
             return int.Parse(Text(field, "LENGTH"));
         }
 
-        /// <summary>The fields named (all when none is), or the exception for an unknown one.</summary>
-        static List<DataRow> SelectFields(DataSet table, IEnumerable<string> names, string error)
+        /// <summary>
+        /// The fields named in the FIELDNAME column of the given rows (all when none is), or
+        /// FIELD_NOT_VALID for an unknown one.
+        /// </summary>
+        static List<DataRow> SelectFields(DataSet table, DataTable names)
         {
-            List<string> list = names.Where(n => !string.IsNullOrWhiteSpace(n)).ToList();
+            List<string> list = names.Columns.Contains("FIELDNAME")
+                ? names.Rows.Cast<DataRow>().Select(r => Text(r, "FIELDNAME")).Where(n => !string.IsNullOrWhiteSpace(n)).ToList()
+                : new List<string>();
             if (list.Count == 0)
                 return table.Tables["FIELD"].Rows.Cast<DataRow>().ToList();
-            return list.Select(n => Field(table, n) ?? throw new RfcAbapException(error)).ToList();
+            return list.Select(n => Field(table, n) ?? throw new RfcAbapException("FIELD_NOT_VALID")).ToList();
         }
 
         /// <summary>A row's values, each padded to its field's length, joined by the delimiter.</summary>
@@ -228,10 +233,7 @@ namespace SAPStandIn
             if (table == null)
                 throw new RfcAbapException("TABLE_NOT_AVAILABLE");
             string delimiter = Str(p, "DELIMITER").Trim();
-            DataTable fieldsIn = Table(p, "FIELDS");
-            List<DataRow> fields = SelectFields(table,
-                fieldsIn.Columns.Contains("FIELDNAME") ? fieldsIn.Rows.Cast<DataRow>().Select(r => Text(r, "FIELDNAME")) : new string[0],
-                "FIELD_NOT_VALID");
+            List<DataRow> fields = SelectFields(table, Table(p, "FIELDS"));
             Func<DataRow, bool> where = Options(table, string.Join(" ", Table(p, "OPTIONS").Rows.Cast<DataRow>().Select(r => Text(r, "TEXT"))));
             if (RecordLength(fields, delimiter) > 512)
                 throw new RfcAbapException("DATA_BUFFER_EXCEEDED");
@@ -383,10 +385,7 @@ namespace SAPStandIn
             else
             {
                 string language = Str(p, "METADATA_LANGUAGE").Trim();
-                DataTable selected = Table(p, "IN_SELECTFIELDS");
-                List<DataRow> fields = SelectFields(table,
-                    selected.Columns.Contains("FIELDNAME") ? selected.Rows.Cast<DataRow>().Select(r => Text(r, "FIELDNAME")) : new string[0],
-                    "FIELD_NOT_VALID");
+                List<DataRow> fields = SelectFields(table, Table(p, "IN_SELECTFIELDS"));
                 string text = table.Tables.Contains("HEADER") && table.Tables["HEADER"].Rows.Count > 0 ? Text(table.Tables["HEADER"].Rows[0], "DDTEXT") : "";
                 header.Rows.Add(tableName, language, "TRANSP", text);
                 technical.Rows.Add(tableName);
