@@ -89,6 +89,16 @@ namespace Tests
             Call("btnInvokeRFC_Click", null, EventArgs.Empty);
             Assert.StartsWith("8002000IDES UK", (string)Table(Tables(), "DATA").Rows.Cast<DataRow>().Single()["WA"]);
             Assert.Equal(6, Table(Tables(), "FIELDS").Rows.Count);
+
+            Get<TextBox>("txtRFCName").Text = "Z_EXTRACT_DATA_FULL";
+            Call("btnDiscover_Click", null, EventArgs.Empty);
+            foreach (string view in new[] { "OUT_AGGREGATEFIELDS_TAB", "OUT_VIEWBASETABLES_TAB" })
+            {
+                DataRow row = Table(Tables(), view).NewRow();
+                row["SCRTEXT_S"] = "Company";
+                row["SCRTEXT_M"] = "Company code";
+                Assert.Equal("Company code", row["SCRTEXT_M"]);
+            }
         }
 
         [Fact]

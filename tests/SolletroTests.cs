@@ -19,6 +19,7 @@ namespace Tests
     public class Sample
     {
         public int Count { get; set; }
+        public int? Limit { get; set; }
         public string ReadOnly { get { return "r"; } }
         public string Greet(string name) { return "Hi " + name; }
     }
@@ -59,6 +60,7 @@ namespace Tests
             string encoded = Encrypt.Encode("[name,joe][roles,a|b]");
             Assert.NotEqual("[name,joe][roles,a|b]", encoded);
             Assert.Equal("[name,joe][roles,a|b]", Encrypt.Decode(encoded));
+            Assert.Throws<ArgumentNullException>(() => Encrypt.Encode(null));
         }
     }
 
@@ -71,9 +73,9 @@ namespace Tests
             return doc.DocumentElement;
         }
 
-        static object Create(string xml)
+        static object Create(string xml, object parent = null)
         {
-            return ((IConfigurationSectionHandler)new AnyItemConfigurationHandler()).Create(null, null, Section(xml));
+            return ((IConfigurationSectionHandler)new AnyItemConfigurationHandler()).Create(parent, null, Section(xml));
         }
 
         public PluginTests()
@@ -101,6 +103,9 @@ namespace Tests
             Assert.StartsWith("attribute 'value' can't be Empty", blank.Message);
             var items = (AnyItemCollection)Create("<plugin><!-- c --><A value='1'/></plugin>");
             Assert.Equal("1", items["A"].Value);
+            var child = (AnyItemCollection)Create("<plugin><A value='2'/></plugin>", items);
+            Assert.Equal("2", child["A"].Value);
+            Assert.Equal("1", items["A"].Value);
         }
 
         [Fact]
@@ -124,6 +129,8 @@ namespace Tests
             Assert.Equal(42, v.GetPropertyValue("Count"));
             v["Count"] = 7;
             Assert.Equal(7, v["Count"]);
+            v.SetPropertyValue("Limit", "5");
+            Assert.Equal(5, v["Limit"]);
         }
 
         [Fact]
@@ -199,8 +206,13 @@ namespace Tests
             var mail = new MailMessage();
             mail.Attachments.Add(new Attachment(new MemoryStream(Encoding.UTF8.GetBytes("data")), "solletro-test.txt"));
             var files = LotusNotes.CreateAttachmentTempFiles(mail.Attachments);
+            var other = new MailMessage();
+            other.Attachments.Add(new Attachment(new MemoryStream(Encoding.UTF8.GetBytes("other")), "solletro-test.txt"));
+            var otherFiles = LotusNotes.CreateAttachmentTempFiles(other.Attachments);
             Assert.Equal("data", File.ReadAllText((string)files[0]));
-            File.Delete((string)files[0]);
+            Assert.Equal("other", File.ReadAllText((string)otherFiles[0]));
+            Directory.Delete(Path.GetDirectoryName((string)files[0]), true);
+            Directory.Delete(Path.GetDirectoryName((string)otherFiles[0]), true);
             var bad = new MailMessage();
             bad.Attachments.Add(new Attachment(new MemoryStream(new byte[1]), "../escape.txt"));
             Assert.Throws<ArgumentException>(() => LotusNotes.CreateAttachmentTempFiles(bad.Attachments));

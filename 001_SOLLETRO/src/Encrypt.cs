@@ -35,8 +35,8 @@ namespace SOLLETRO{
                 cs.FlushFinalBlock();
 
                 return Convert.ToBase64String(ms.ToArray());
-            } catch (Exception e) {
-                return (e.Message);
+            } catch {
+                throw;
             }
         }
 

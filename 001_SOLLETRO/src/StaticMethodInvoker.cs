@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
@@ -11,7 +12,7 @@ namespace SOLLETRO
     /// </summary>
     public class StaticMethodInvoker
     {
-        private Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>(StringComparer.InvariantCultureIgnoreCase);
+        private ConcurrentDictionary<string, MethodInfo> methods = new ConcurrentDictionary<string, MethodInfo>(StringComparer.InvariantCultureIgnoreCase);
         private Dictionary<string, StringCollection> methodGroups = new Dictionary<string, StringCollection>(StringComparer.InvariantCultureIgnoreCase);
         private const string defaultMethodGroupName = "__default";
         static StaticMethodInvoker()
@@ -213,7 +214,7 @@ namespace SOLLETRO
                 }
                 else
                 {
-                    methods.Add(key, methodList[0]);
+                    methods[key] = methodList[0];
                     return methodList[0];
                 }
             }

@@ -45,9 +45,9 @@ namespace SAPInvoker
         /// </summary>
         private object DownLoad()
         {
+            SAPConnection sapConn = null;
             try
             {
-                SAPConnection sapConn;
                 Stopwatch watch = new Stopwatch();
 
                 string enviroment = Convert.ToString(listBox1.SelectedItem);
@@ -101,6 +101,7 @@ namespace SAPInvoker
                     }
                     tableResult.Rows.Add(drNew);
                 }
+                sapReader.Close();
                 sapConn.Close();
                 // Constant columns are added after the reader's columns, so they always appear
                 // last in the grid, wherever they stood in the select list.
@@ -119,6 +120,11 @@ namespace SAPInvoker
             catch (Exception e)
             {
                 Program.WriteExcetion(e.Message);
+            }
+            finally
+            {
+                if (sapConn != null)
+                    sapConn.Close();
             }
             return null;
         }
@@ -179,6 +185,8 @@ namespace SAPInvoker
             nvConstColumns = new NameValueCollection();
             int start = sqlText.IndexOf("SELECT", StringComparison.OrdinalIgnoreCase) + 6;
             int end = sqlText.IndexOf("FROM", StringComparison.OrdinalIgnoreCase);
+            if (end < 0)
+                end = sqlText.Length;
             string strCols = sqlText.Substring(start, end - start);
             string[] cols = strCols.Split(",".ToCharArray());
             string newCols = "";
@@ -248,6 +256,7 @@ namespace SAPInvoker
 
         private void btnInvokeRFC_Click(object sender, EventArgs e)
         {
+            SAPConnection conn = null;
             try
             {
                 TableInput tableInputControl = panelTableParams.Controls["tabInputControl"] as TableInput;
@@ -309,7 +318,7 @@ namespace SAPInvoker
                     MessageBox.Show("Must Select SAP Conn Name");
                     return;
                 }
-                var conn = GetSAPConnection(enviroment);
+                conn = GetSAPConnection(enviroment);
                 // For example, rfcName "Z_A" with sqlParams "a,b" gives "Exec Z_A a,b".
                 string commandText = string.Format("Exec {0} {1}", rfcName, sqlParams);
                 SAPCommand cmd = new SAPCommand(conn);
@@ -339,6 +348,7 @@ namespace SAPInvoker
                 {
 
                 } while (reader.NextResult());
+                reader.Close();
                 // The result control takes the same name as the input control, so a later Invoke
                 // reads its ParamsInfo from the results.
                 panelTableParams.Controls.Clear();
@@ -351,6 +361,11 @@ namespace SAPInvoker
             catch (Exception ex)
             {
                 Program.WriteExcetion(ex.Message);
+            }
+            finally
+            {
+                if (conn != null)
+                    conn.Close();
             }
         }
 

@@ -27,12 +27,12 @@ namespace ExampleActions
 
         /// <summary>
         /// Who called: name, roles, rules, whether the rule named by the "rule" parameter is
-        /// authorized, and the browser language of the request.
+        /// authorized, the browser language of the request, and whether it runs in the web service.
         /// </summary>
         public static DataSet Caller(NameValueCollection parameters)
         {
             DataTable table = new DataTable("Caller");
-            foreach (string column in new[] { "Name", "Roles", "Rules", "Authorized", "BrowserLanguage" })
+            foreach (string column in new[] { "Name", "Roles", "Rules", "Authorized", "BrowserLanguage", "RunAtWebService" })
                 table.Columns.Add(column, typeof(string));
             StringCollection needRules = new StringCollection();
             if (!string.IsNullOrEmpty(parameters["rule"]))
@@ -41,7 +41,8 @@ namespace ExampleActions
                 string.Join("|", WebServiceServer.GetCurrentUserRoles()),
                 string.Join("|", WebServiceServer.GetCurrentUserRules()),
                 WebServiceServer.Authorize(needRules).ToString(),
-                Utility.BrowserLanguage);
+                Utility.BrowserLanguage,
+                WebServiceServer.RunAtWebService.ToString());
             DataSet result = new DataSet("Result");
             result.Tables.Add(table);
             return result;

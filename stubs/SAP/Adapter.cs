@@ -231,5 +231,10 @@ namespace Microsoft.Adapter.SAP
             row = -1;
             return ++result < results.Count;
         }
+
+        public void Close()
+        {
+            result = results.Count;
+        }
     }
 }

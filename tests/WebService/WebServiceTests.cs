@@ -91,6 +91,7 @@ namespace Tests
             Assert.Equal("Orders.Read|Orders.Write", row["Rules"]);
             Assert.Equal("True", row["Authorized"]);
             Assert.Equal("zh-TW", row["BrowserLanguage"]);
+            Assert.Equal("True", row["RunAtWebService"]);
             row = Row(client.CallAction("Examples", "Caller", null, new[] { "rule" }, new[] { "Orders.Delete" }));
             Assert.Equal("False", row["Authorized"]);
             row = Row(new WebServiceClient(url).CallAction("", "Caller", null, new string[0], new string[0]));

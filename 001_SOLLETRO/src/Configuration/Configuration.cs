@@ -28,7 +28,7 @@ namespace SOLLETRO.Configuration
 
         internal void Add(AnyItem item)
         {
-            BaseAdd(item.Name, item);
+            BaseSet(item.Name, item);
         }
 
         internal void Lock()
@@ -307,14 +307,14 @@ namespace SOLLETRO
                         try
                         {
                             prop.SetValue(
-                                _obj, value == null ? null : prop.PropertyType.IsInterface ? value : Convert.ChangeType(value, prop.PropertyType), parameters);
+                                _obj, value == null ? null : prop.PropertyType.IsInterface ? value : Convert.ChangeType(value, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType), parameters);
 
                         }
                         catch (Exception ex)
                         {
                             throw new InvalidComObjectException(
                                 SR.GetString("When_Set_Property_Error", prop.Name, prop.PropertyType.FullName,
-                                              value.GetType().FullName,
+                                              value == null ? "null" : value.GetType().FullName,
                                               ex.InnerException == null ? ex.Message : ex.InnerException.Message), ex);
                         }
                     }

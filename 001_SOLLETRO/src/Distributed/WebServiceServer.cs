@@ -156,10 +156,10 @@ namespace SOLLETRO.Distributed
         {
             get
             {
-                if (System.Web.HttpContext.Current == null)
+                if (System.Web.HttpContext.Current == null || System.Web.HttpContext.Current.Handler == null)
                     return false;
                 else
-                    return System.Web.HttpContext.Current.GetType().FullName.IndexOf("System.Web.Services.Protocols") == 0;
+                    return System.Web.HttpContext.Current.Handler.GetType().FullName.IndexOf("System.Web.Services.Protocols") == 0;
             }
         }
 

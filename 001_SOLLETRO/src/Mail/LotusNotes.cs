@@ -146,13 +146,14 @@ namespace SOLLETRO.Mail
         public void Send(string subject, string body, string from, bool isBodyHtml,
             string[] to, string[] cc, string[] bcc, System.Collections.ArrayList attachments)
         {
-            if (exception != null)
+            // Locks lockObj, which the password setter holds while it replaces the document, so
+            // concurrent sends cannot mix their items nor lose the document mid-send.
+            lock (lockObj)
             {
-                throw new InvalidOperationException(SR.GetString("Init_LotusNote_Component_Fail"), exception);
-            }
-            // Locks the shared document so concurrent sends cannot mix their items.
-            lock (notesDoc)
-            {
+                if (exception != null)
+                {
+                    throw new InvalidOperationException(SR.GetString("Init_LotusNote_Component_Fail"), exception);
+                }
                 SetNoteBody(subject, body, from, isBodyHtml, to, cc, bcc, attachments);
             }
         }
@@ -162,13 +163,15 @@ namespace SOLLETRO.Mail
         {
             try
             {
-                Variant notesBody = Variant.CreateInstance(notesDoc.InvokeMethod("CreateRichTextItem", "Body"));
-                Variant notesStyle = Variant.CreateInstance(notesSession.InvokeMethod("CreateRichTextStyle"));
-                notesStyle["PassThruHTML"] = isBodyHtml ? 1 : 0;
-                notesBody.InvokeMethod("AppendStyle", notesStyle.VariantObj);
-                notesBody.InvokeMethod("AppendText", body);
+                using (Variant notesBody = Variant.CreateInstance(notesDoc.InvokeMethod("CreateRichTextItem", "Body")))
+                using (Variant notesStyle = Variant.CreateInstance(notesSession.InvokeMethod("CreateRichTextStyle")))
+                {
+                    notesStyle["PassThruHTML"] = isBodyHtml ? 1 : 0;
+                    notesBody.InvokeMethod("AppendStyle", notesStyle.VariantObj);
+                    notesBody.InvokeMethod("AppendText", body);
 
-                SendNotes(subject, from, to, cc, bcc, attachments, notesBody);
+                    SendNotes(subject, from, to, cc, bcc, attachments, notesBody);
+                }
             }
             finally
             {
@@ -183,8 +186,7 @@ namespace SOLLETRO.Mail
         {
             if (!string.IsNullOrEmpty(from))
             {
-                // The sender string goes into the "Form" item, not into a From field.
-                notesDoc.InvokeMethod("ReplaceItemValue", "Form", from);
+                notesDoc.InvokeMethod("ReplaceItemValue", "From", from);
             }
             notesDoc.InvokeMethod("ReplaceItemValue", "Subject", string.IsNullOrEmpty(subject) ? "" : subject);
 
@@ -268,7 +270,9 @@ namespace SOLLETRO.Mail
         {
             // Returns null, not an empty list, when there are no attachments.
             if (attachments.Count == 0) return null;
-            string tempPath = Path.GetFullPath(Path.GetTempPath());
+            // Each call writes into its own folder, so concurrent sends of attachments with the
+            // same name do not share a file.
+            string tempPath = Path.GetFullPath(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")));
             if (!tempPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
                 tempPath += Path.DirectorySeparatorChar;
@@ -277,13 +281,14 @@ namespace SOLLETRO.Mail
             foreach (Attachment attachment in attachments)
             {
                 string path = Path.GetFullPath(Path.Combine(tempPath, attachment.Name));
-                // The full path must stay strictly inside the temp folder, so names holding ".."
-                // or a rooted path are refused.
+                // The full path must stay strictly inside this call's temp folder, so names holding
+                // ".." or a rooted path are refused.
                 if (path.Length <= tempPath.Length ||
                     !path.StartsWith(tempPath, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new ArgumentException("Attachment name '" + attachment.Name + "' is not a valid file name.", "attachments");
                 }
+                Directory.CreateDirectory(tempPath);
                 FileInfo info = new FileInfo(path);
                 // A file with the same name is overwritten, so two attachments sharing a name keep
                 // only the last one written.
@@ -293,9 +298,11 @@ namespace SOLLETRO.Mail
                 }
                 byte[] buffer = new byte[attachment.ContentStream.Length];
                 attachment.ContentStream.Position = 0;
-                // A single Read call is assumed to fill the whole buffer; the stream must be
-                // seekable, because its Length and Position are used.
-                attachment.ContentStream.Read(buffer, 0, buffer.Length);
+                // Reads until the buffer is full or the stream ends; the stream must be seekable,
+                // because its Length and Position are used.
+                int read = 0, count;
+                while (read < buffer.Length && (count = attachment.ContentStream.Read(buffer, read, buffer.Length - read)) > 0)
+                    read += count;
                 using (FileStream stream = info.Create())
                 {
                     stream.Write(buffer, 0, buffer.Length);
@@ -314,6 +321,7 @@ namespace SOLLETRO.Mail
             {
                 File.Delete(path);
             }
+            Directory.Delete(Path.GetDirectoryName((string)list[0]));
         }
 
         private void AttachFile(Variant notesbody, System.Collections.ArrayList attachments)

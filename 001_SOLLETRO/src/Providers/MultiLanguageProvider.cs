@@ -12,7 +12,7 @@ namespace SOLLETRO.Providers {
 
         #region Fieleds
         internal static readonly Regex s_resRegex
-            = new Regex(@"(?<exp>(#|%23)RESKY(:|%3a)(?<key>[A-Za-z0-9_\x20\\\/-]*)(\1))|(?<exp>(\[)RESKY(:|%5b)(?<key>[A-Za-z0-9_\x20\\\/-]*)(\]|%5d))", RegexOptions.IgnoreCase); 
+            = new Regex(@"(?<exp>(#|%23)RESKY(:|%3a)(?<key>[A-Za-z0-9_\x20\\\/-]*)(\1))|(?<exp>(\[|%5b)RESKY(:|%3a)(?<key>[A-Za-z0-9_\x20\\\/-]*)(\]|%5d))", RegexOptions.IgnoreCase); 
         private SortedList<string, SortedList<string, object>> _langCache;
         private object lockFlag = new object();
         #endregion
@@ -62,7 +62,11 @@ namespace SOLLETRO.Providers {
                     resValiableFound = GetResourcesFromStorage(key);
 
                     if (resValiableFound != null) {
-                        _langCache.Add(key, resValiableFound);
+                        // Readers outside the lock keep the list they have: a new culture goes
+                        // into a copy, which then replaces the cache.
+                        SortedList<string, SortedList<string, object>> langCache = new SortedList<string, SortedList<string, object>>(_langCache, StringComparer.InvariantCultureIgnoreCase);
+                        langCache.Add(key, resValiableFound);
+                        _langCache = langCache;
                         return resValiableFound[langKey] as string;
                     }
                     else {

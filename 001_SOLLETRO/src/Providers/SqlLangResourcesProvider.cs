@@ -65,8 +65,11 @@ namespace SOLLETRO.Providers {
             dbCommand.Connection = dbConnection;
 
             dbConnection.Open();
-            SqlCommandBuilder.DeriveParameters(dbCommand as SqlCommand);
-            dbCommand.Connection.Close();
+            try {
+                SqlCommandBuilder.DeriveParameters(dbCommand as SqlCommand);
+            } finally {
+                dbCommand.Connection.Close();
+            }
 
             dbCommand.Parameters["@culture"].Value = cultureName;
             return (dbCommand as SqlCommand);

@@ -448,10 +448,8 @@ namespace SAPInvoker.Util
 				dataTable.Columns.Add(new System.Data.DataColumn("CONVEXIT", typeof(string)));
 				dataTable.Columns.Add(new System.Data.DataColumn("DDTEXT", typeof(string)));
 				dataTable.Columns.Add(new System.Data.DataColumn("REPTEXT", typeof(string)));
-				// SCRTEXT_S and SCRTEXT_M are float columns here and in ZZMSBI_DD26V, but string
-				// in every other table that has them. A text value assigned here throws.
-				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_S", typeof(float)));
-				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_M", typeof(float)));
+				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_S", typeof(string)));
+				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_M", typeof(string)));
 				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_L", typeof(string)));
 					
             }else if(string.Compare(name,"ZZMSBI_DD26V", true, CultureInfo.InvariantCulture)== 0)
@@ -496,8 +494,8 @@ namespace SAPInvoker.Util
 				dataTable.Columns.Add(new System.Data.DataColumn("CONVEXIT", typeof(string)));
 				dataTable.Columns.Add(new System.Data.DataColumn("DDTEXT", typeof(string)));
 				dataTable.Columns.Add(new System.Data.DataColumn("REPTEXT", typeof(string)));
-				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_S", typeof(float)));
-				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_M", typeof(float)));
+				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_S", typeof(string)));
+				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_M", typeof(string)));
 				dataTable.Columns.Add(new System.Data.DataColumn("SCRTEXT_L", typeof(string)));
 					
             }else if(string.Compare(name,"RPY_FIEL", true, CultureInfo.InvariantCulture)== 0)
