@@ -14,7 +14,7 @@ namespace Tests
     /// <summary>Hosts the site (nginx and mono-fastcgi-server4) on free loopback ports, and stops it.</summary>
     public class WebSiteFixture : IDisposable
     {
-        static readonly string Script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../001_SOLLETRO/site/start.sh"));
+        static readonly string Script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../SOLLETRO/site/start.sh"));
         readonly int httpPort = FreePort();
         public readonly string Url;
 
