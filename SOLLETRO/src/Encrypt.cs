@@ -17,27 +17,21 @@ namespace SOLLETRO{
 		/// </summary>
 		/// <param name="text">輸入的原始字串</param>
         private static string Encode(string text,byte[] IV) {
-            byte[] key = new byte[0];
-            try {
-                string sKey = strEncrKey.Substring(0, 8);
-                key = System.Text.Encoding.UTF8.GetBytes(sKey);
+            byte[] key = System.Text.Encoding.UTF8.GetBytes(strEncrKey.Substring(0, 8));
 
-                System.Security.Cryptography.DESCryptoServiceProvider dsEncrypt =
-                    new System.Security.Cryptography.DESCryptoServiceProvider();
+            System.Security.Cryptography.DESCryptoServiceProvider dsEncrypt =
+                new System.Security.Cryptography.DESCryptoServiceProvider();
 
-                byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(text);
+            byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(text);
 
-                System.IO.MemoryStream ms = new System.IO.MemoryStream();
-                System.Security.Cryptography.CryptoStream cs =
-                         new System.Security.Cryptography.CryptoStream(ms, dsEncrypt.CreateEncryptor(key, IV), System.Security.Cryptography.CryptoStreamMode.Write);
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            System.Security.Cryptography.CryptoStream cs =
+                     new System.Security.Cryptography.CryptoStream(ms, dsEncrypt.CreateEncryptor(key, IV), System.Security.Cryptography.CryptoStreamMode.Write);
 
-                cs.Write(inputByteArray, 0, inputByteArray.Length);
-                cs.FlushFinalBlock();
+            cs.Write(inputByteArray, 0, inputByteArray.Length);
+            cs.FlushFinalBlock();
 
-                return Convert.ToBase64String(ms.ToArray());
-            } catch {
-                throw;
-            }
+            return Convert.ToBase64String(ms.ToArray());
         }
 
 		/// <summary>
@@ -45,21 +39,17 @@ namespace SOLLETRO{
 		/// </summary>
 		/// <param name="encodedText">已加密的字串</param>
         private static string Decode(string encodedText, byte[] IV) {
-            byte[] key = new byte[0];
-            byte[] inputByteArray = new byte[encodedText.Length];
-
-            key = System.Text.Encoding.UTF8.GetBytes(strEncrKey.Substring(0, 8));
+            byte[] key = System.Text.Encoding.UTF8.GetBytes(strEncrKey.Substring(0, 8));
             System.Security.Cryptography.DESCryptoServiceProvider dsDecrypt
                 = new System.Security.Cryptography.DESCryptoServiceProvider();
-            inputByteArray = Convert.FromBase64String(encodedText);
+            byte[] inputByteArray = Convert.FromBase64String(encodedText);
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
             System.Security.Cryptography.CryptoStream cs =
                          new System.Security.Cryptography.CryptoStream(ms, dsDecrypt.CreateDecryptor(key, IV), System.Security.Cryptography.CryptoStreamMode.Write);
             cs.Write(inputByteArray, 0, inputByteArray.Length);
             cs.FlushFinalBlock();
 
-            System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-            return encoding.GetString(ms.ToArray());
+            return System.Text.Encoding.UTF8.GetString(ms.ToArray());
         }
         #endregion
 
@@ -67,19 +57,19 @@ namespace SOLLETRO{
 		/// <summary>
 		/// 解密函數
 		/// </summary>
-		/// <param name="text">已加密的字串, base64格式</param>
-        public static string Decode(string text)
+		/// <param name="encodedText">已加密的字串, base64格式</param>
+        public static string Decode(string encodedText)
         {
-            return Decode(text,IV);
+            return Decode(encodedText,IV);
         }
 
         /// <summary>
 		/// 加密函數
 		/// </summary>
-		/// <param name="encodedText">已加密的字串</param>
-        public static string Encode(string encodedText)
+		/// <param name="text">輸入的原始字串</param>
+        public static string Encode(string text)
         {
-            return Encode(encodedText,IV);
+            return Encode(text,IV);
         }
         #endregion
     }

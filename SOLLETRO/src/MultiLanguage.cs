@@ -118,7 +118,7 @@ namespace SOLLETRO {
             // covers the case where no provider was created, so both paths yield the same "exp"
             // and "key" groups.
             MatchCollection matchedResTag = (MultiLangProvider != null) ? MultiLangProvider.LanguageResourceTagRegex.Matches(textWithResTag) : MultiLanguageProvider.s_resRegex.Matches(textWithResTag);
-            StringCollection processedPattens = new StringCollection();
+            StringCollection processedPatterns = new StringCollection();
             string pattern = null;
             string resKey = null;
             string langresource = null;
@@ -128,9 +128,9 @@ namespace SOLLETRO {
                 resKey = resMatch.Groups["key"].Value;
                 // Each distinct tag text is looked up once, because the Replace below already
                 // swaps every occurrence of it in the whole text.
-                if (!processedPattens.Contains(pattern))
+                if (!processedPatterns.Contains(pattern))
                 {
-                    processedPattens.Add(pattern);
+                    processedPatterns.Add(pattern);
                     langresource = GetLanguageText(resKey);
                     // A missing or null translation removes the tag, leaving an empty string in
                     // its place.

@@ -182,9 +182,8 @@ namespace SOLLETRO
                     isLoaded = false;
                     string comparePath = Path.Combine(BaseBinDir, dll);//获得文件的路径
 
-                    foreach (Assembly file in exists)
+                    foreach (Assembly assem in exists)
                     {
-                        Assembly assem = file;
                         // An already loaded assembly is matched by its file path; assemblies whose
                         // CodeBase throws NotSupportedException are skipped.
                         try { Uri curFile = new Uri(assem.CodeBase); if (String.Equals(comparePath, curFile.LocalPath, StringComparison.InvariantCultureIgnoreCase)) { isLoaded = true; GetMethod(methodName, nameSpace, paramTypes, methodList, assem); } } catch (NotSupportedException) { }

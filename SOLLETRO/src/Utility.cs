@@ -63,8 +63,7 @@ namespace SOLLETRO
         {
             get
             {
-                string userLanguages = string.Empty;
-                userLanguages = System.Web.HttpContext.Current.Request.ServerVariables["HTTP_ACCEPT_LANGUAGE"];
+                string userLanguages = System.Web.HttpContext.Current.Request.ServerVariables["HTTP_ACCEPT_LANGUAGE"];
 
                 // Only the first entry of the Accept-Language header is kept, with any quality
                 // suffix left on it.

@@ -20,15 +20,12 @@ namespace SOLLETRO.Configuration
             }
             else
             {
-                items = (AnyItemCollection)parent;
                 // A child section gets its own copy of the parent's items, so the parent's locked
                 // collection is never changed.
-                items = new AnyItemCollection(items);
+                items = new AnyItemCollection((AnyItemCollection)parent);
             }
             // for each xml element with a 'value' attribute create an AnyItem object and skip
             // the other nodes (e.g comments and so on)
-            string value;
-
             foreach (XmlNode node in section.ChildNodes)
             {
                 if (node.NodeType == XmlNodeType.Element)
@@ -50,7 +47,6 @@ namespace SOLLETRO.Configuration
                     {
                         throw new ConfigurationErrorsException("attribute 'value' can't be Empty", node);
                     }
-                    value = node.Attributes["value"].Value;
                     items.Add(new AnyItem(node.Name, node));
                 }
             }

@@ -181,8 +181,8 @@ namespace SOLLETRO.Configuration
             else
                 sectionName = "solletro/plugin";
 
-            s_vlues = ConfigurationManager.GetSection(sectionName) as AnyItemCollection;
-            if (s_vlues == null)
+            s_values = ConfigurationManager.GetSection(sectionName) as AnyItemCollection;
+            if (s_values == null)
                 throw new ConfigurationErrorsException(SR.GetString("Miss_Configuration_Section", sectionName));
         }
 
@@ -196,11 +196,11 @@ namespace SOLLETRO.Configuration
         /// </summary>
         public static AnyItem MultiLanguageProvider
         {
-            get { return s_vlues["MultiLanguageProvider"]; }
+            get { return s_values["MultiLanguageProvider"]; }
         }
 
 
-        private static AnyItemCollection s_vlues;
+        private static AnyItemCollection s_values;
 
         /// <summary>
         /// 根据ddnp.config提供的
@@ -210,7 +210,7 @@ namespace SOLLETRO.Configuration
         /// </summary>
         public static AnyItemCollection Items
         {
-            get { return s_vlues;  }
+            get { return s_values;  }
         }
     }
 }
@@ -259,17 +259,10 @@ namespace SOLLETRO
 
         public int ReleaseComObject()
         {
-            try
-            {
-                if (_isComObj)
-                    return Marshal.ReleaseComObject(_obj);
-                else
-                    throw new InvalidComObjectException(SR.GetString("obj_isnt_com_Object"));
-            }
-            catch
-            {
-                throw;
-            }
+            if (_isComObj)
+                return Marshal.ReleaseComObject(_obj);
+            else
+                throw new InvalidComObjectException(SR.GetString("obj_isnt_com_Object"));
         }
 
         public object InvokeMethod(string methodName, params object[] parameters)
@@ -291,10 +284,10 @@ namespace SOLLETRO
 
             if (_isComObj)
             {
-                object[] paramers = new object[parameters.Length + 1];
-                Array.Copy(parameters, 0, paramers, 1, parameters.Length);
-                paramers[0] = value;
-                _objType.InvokeMember(propertyName, BindingFlags.SetProperty, null, _obj, paramers);
+                object[] args = new object[parameters.Length + 1];
+                Array.Copy(parameters, 0, args, 1, parameters.Length);
+                args[0] = value;
+                _objType.InvokeMember(propertyName, BindingFlags.SetProperty, null, _obj, args);
             }
             else
             {

@@ -22,15 +22,15 @@ namespace SOLLETRO.Distributed
 
         static WebServiceServer()
         {
-            string serivceDlls = WebConfigurationManager.AppSettings["ServiceDLL(s)"];
-            hasServiceDLLs = !string.IsNullOrEmpty(serivceDlls);
+            string serviceDlls = WebConfigurationManager.AppSettings["ServiceDLL(s)"];
+            hasServiceDLLs = !string.IsNullOrEmpty(serviceDlls);
 
             if (hasServiceDLLs)
             {
                 //使用前初始化
                 SMInvoker = new StaticMethodInvoker();
 
-                NameValueCollection configs = Utility.ParseNameValueCollection(serivceDlls);
+                NameValueCollection configs = Utility.ParseNameValueCollection(serviceDlls);
 
                 if (!string.IsNullOrEmpty(configs["default"]))
                     SMInvoker.RegiseterDefaultGroupMethods(CreateStringCollection(configs["default"].Split('|')));
@@ -116,13 +116,13 @@ namespace SOLLETRO.Distributed
                 throw new InvalidCastException("Action parameters keys and values length is not Equals");
             }
 
-            NameValueCollection col1 = new NameValueCollection(keys.Length);
+            NameValueCollection col = new NameValueCollection(keys.Length);
             for (int i = 0; i < keys.Length; i++)
             {
-                col1[keys[i]] = values[i];
+                col[keys[i]] = values[i];
             }
 
-            return col1;
+            return col;
         }
 
         #region 安全认证相关

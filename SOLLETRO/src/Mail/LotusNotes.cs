@@ -32,7 +32,7 @@ namespace SOLLETRO.Mail
         /// <summary>
         /// Takes the first digit that is followed by '.', as the major Notes version.
         /// </summary>
-        private static Regex versionRegx = new Regex(@"(?<v>[0-9])\.");
+        private static Regex versionRegex = new Regex(@"(?<v>[0-9])\.");
 
 
 
@@ -99,7 +99,7 @@ namespace SOLLETRO.Mail
         {
             try
             {
-                InitNotesCompoment();
+                InitNotesComponent();
                 exception = null;
             }
             catch (Exception ex)
@@ -115,7 +115,7 @@ namespace SOLLETRO.Mail
         }
 
 
-        private void InitNotesCompoment()
+        private void InitNotesComponent()
         {
             string pass = NotesPassword;
 
@@ -126,11 +126,11 @@ namespace SOLLETRO.Mail
             notesSession = Variant.CreateComInstance("Lotus.NotesSession");
             notesSession.InvokeMethod("Initialize", pass);
             Variant notesDb = Variant.CreateInstance(notesSession.InvokeMethod("GetDbDirectory", ""));
-            Variant MailDb = Variant.CreateInstance(notesDb.InvokeMethod("OpenMailDatabase"));
-            notesDoc = Variant.CreateInstance(MailDb.InvokeMethod("CreateDocument"));
+            Variant mailDb = Variant.CreateInstance(notesDb.InvokeMethod("OpenMailDatabase"));
+            notesDoc = Variant.CreateInstance(mailDb.InvokeMethod("CreateDocument"));
 
             string notesVersion = (string)notesSession["NotesVersion"];
-            MatchCollection mc = versionRegx.Matches(notesVersion);
+            MatchCollection mc = versionRegex.Matches(notesVersion);
             if (mc.Count > 0)
             {
                 int.TryParse(mc[0].Groups["v"].Value, out this.notesVersion);
@@ -197,8 +197,7 @@ namespace SOLLETRO.Mail
             // same document do not carry over.
             if (cc != null && cc.Length > 0)
             {
-                object copyTo = cc;
-                notesDoc.InvokeMethod("ReplaceItemValue", "CopyTo", copyTo);
+                notesDoc.InvokeMethod("ReplaceItemValue", "CopyTo", cc);
             }
             else
                 notesDoc.InvokeMethod("ReplaceItemValue", "CopyTo", new string[0]);
@@ -206,22 +205,20 @@ namespace SOLLETRO.Mail
 
             if (bcc != null && bcc.Length > 0)
             {
-                object blindCopyTo = bcc;
-                notesDoc.InvokeMethod("ReplaceItemValue", "BlindCopyTo", blindCopyTo);
+                notesDoc.InvokeMethod("ReplaceItemValue", "BlindCopyTo", bcc);
             }
             else
                 notesDoc.InvokeMethod("ReplaceItemValue", "BlindCopyTo", new string[0]);
 
-            object sendTo = to;
-            notesDoc.InvokeMethod("Send", false, sendTo);
+            notesDoc.InvokeMethod("Send", false, to);
         }
 
-        private static object ConvertMailAddressCollection(MailAddressCollection adresses)
+        private static string[] ConvertMailAddressCollection(MailAddressCollection addresses)
         {
-            object address = new string[adresses.Count];
-            for (int i = 0; i < adresses.Count; i++)
+            string[] address = new string[addresses.Count];
+            for (int i = 0; i < addresses.Count; i++)
             {
-                ((string[])address)[i] = adresses[i].Address;
+                address[i] = addresses[i].Address;
             }
             return address;
         }
@@ -243,9 +240,9 @@ namespace SOLLETRO.Mail
                     if (!string.IsNullOrEmpty(senderName))
                         from = senderName;
                 }
-                string[] to = (string[])ConvertMailAddressCollection(message.To);
-                string[] cc = (string[])ConvertMailAddressCollection(message.CC);
-                string[] bcc = (string[])ConvertMailAddressCollection(message.Bcc);
+                string[] to = ConvertMailAddressCollection(message.To);
+                string[] cc = ConvertMailAddressCollection(message.CC);
+                string[] bcc = ConvertMailAddressCollection(message.Bcc);
                 Send(message.Subject, message.Body, from, message.IsBodyHtml, to, cc, bcc, attachmentFiles);
             }
             finally

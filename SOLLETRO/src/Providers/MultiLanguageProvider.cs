@@ -10,7 +10,7 @@ namespace SOLLETRO.Providers {
     /// </summary>
     public abstract class MultiLanguageProvider : Provider{
 
-        #region Fieleds
+        #region Fields
         internal static readonly Regex s_resRegex
             = new Regex(@"(?<exp>(#|%23)RESKY(:|%3a)(?<key>[A-Za-z0-9_\x20\\\/-]*)(\1))|(?<exp>(\[|%5b)RESKY(:|%3a)(?<key>[A-Za-z0-9_\x20\\\/-]*)(\]|%5d))", RegexOptions.IgnoreCase); 
         private SortedList<string, SortedList<string, object>> _langCache;
@@ -45,29 +45,25 @@ namespace SOLLETRO.Providers {
             try {
 
                 if (_langCache.ContainsKey(key)) {
-                    SortedList<string, object> resCached;
-                    resCached = _langCache[key];
-                    return resCached[langKey] as string;
+                    return _langCache[key][langKey] as string;
                 }
 
                 lock (lockFlag) {
 
                     if (_langCache.ContainsKey(key)) {
-                        SortedList<string, object> resCached;
-                        resCached = _langCache[key];
-                        return resCached[langKey] as string;
+                        return _langCache[key][langKey] as string;
                     }
                     
-                    SortedList<string, object> resValiableFound;
-                    resValiableFound = GetResourcesFromStorage(key);
+                    SortedList<string, object> resourcesFound;
+                    resourcesFound = GetResourcesFromStorage(key);
 
-                    if (resValiableFound != null) {
+                    if (resourcesFound != null) {
                         // Readers outside the lock keep the list they have: a new culture goes
                         // into a copy, which then replaces the cache.
                         SortedList<string, SortedList<string, object>> langCache = new SortedList<string, SortedList<string, object>>(_langCache, StringComparer.InvariantCultureIgnoreCase);
-                        langCache.Add(key, resValiableFound);
+                        langCache.Add(key, resourcesFound);
                         _langCache = langCache;
-                        return resValiableFound[langKey] as string;
+                        return resourcesFound[langKey] as string;
                     }
                     else {
                         return "[" + langKey + "]";

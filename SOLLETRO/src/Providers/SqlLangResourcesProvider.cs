@@ -39,7 +39,7 @@ namespace SOLLETRO.Providers {
         protected override SortedList<string, object> GetResourcesFromStorage(string cultureName) {
             DbDataAdapter dataAdapter;
             dataAdapter = System.Data.SqlClient.SqlClientFactory.Instance.CreateDataAdapter();
-            dataAdapter.SelectCommand = (System.Data.Common.DbCommand)this.CreateCommand(cultureName);
+            dataAdapter.SelectCommand = this.CreateCommand(cultureName);
 
             DataSet ds = new DataSet();
             dataAdapter.Fill(ds);
