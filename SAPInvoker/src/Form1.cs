@@ -17,14 +17,14 @@ namespace SAPInvoker
     public partial class Form1 : Form
     {
         private int createThreadId = 0;
-        WaitCallback wcExcption;
+        WaitCallback wcException;
         WaitCallback wcExecResult;
 
         public Form1()
         {
             InitializeComponent();
             createThreadId = Thread.CurrentThread.ManagedThreadId;
-            wcExcption = WriteExcption;
+            wcException = WriteException;
             wcExecResult = WriteExecResult;
             dataGridView1.AutoGenerateColumns = true;
         }
@@ -50,16 +50,15 @@ namespace SAPInvoker
             {
                 Stopwatch watch = new Stopwatch();
 
-                string enviroment = Convert.ToString(listBox1.SelectedItem);
-                if (string.IsNullOrEmpty(enviroment))
+                string environment = Convert.ToString(listBox1.SelectedItem);
+                if (string.IsNullOrEmpty(environment))
                 {
-                    sapConn = null;
                     MessageBox.Show("Select Enviroment Please");
                     return null;
                 }
                 else
                 {
-                    sapConn = GetSAPConnection(enviroment);
+                    sapConn = GetSAPConnection(environment);
                 }
                 sapConn.Open();
                 SAPCommand sapCommand = new SAPCommand(sapConn);
@@ -96,8 +95,7 @@ namespace SAPInvoker
                     // columns.
                     for (int i = 0; i < sapReader.FieldCount; i++)
                     {
-                        string val = sapReader.GetValue(i).ToString();
-                        drNew[i] = val;
+                        drNew[i] = sapReader.GetValue(i).ToString();
                     }
                     tableResult.Rows.Add(drNew);
                 }
@@ -119,7 +117,7 @@ namespace SAPInvoker
             }
             catch (Exception e)
             {
-                Program.WriteExcetion(e.Message);
+                Program.WriteException(e.Message);
             }
             finally
             {
@@ -137,15 +135,15 @@ namespace SAPInvoker
                 MessageBox.Show("Must input Rfc/Bapi Name");
                 return;
             }
-            string enviroment = Convert.ToString(listRFCSAPConn.SelectedItem);
-            if (string.IsNullOrEmpty(enviroment))
+            string environment = Convert.ToString(listRFCSAPConn.SelectedItem);
+            if (string.IsNullOrEmpty(environment))
             {
                 MessageBox.Show("Must Select SAP Conn Name");
                 return;
             }
             // Reads the parameter layout of the named function. Each run clears all three
             // parameter panels before filling them.
-            var conn = GetSAPConnection(enviroment);
+            var conn = GetSAPConnection(environment);
             RFCParametersDiscover dis = new RFCParametersDiscover();
             var result = dis.GetRFCParametersInfo(rfcName, conn);
             flowLayoutExportParams.Controls.Clear();
@@ -211,8 +209,7 @@ namespace SAPInvoker
             {
                 condition = sqlText.Substring(endWhere);
             }
-            string newSql = "SELECT " + newCols + " " + condition;
-            return newSql;
+            return "SELECT " + newCols + " " + condition;
         }
 
         /// <summary>
@@ -248,10 +245,7 @@ namespace SAPInvoker
         {
             // For example, environment "701" reads the setting "SAPCONN_701". AppSettings returns
             // null when the key is absent.
-            string SAPString = ConfigurationManager.AppSettings["SAPCONN_" + key];
-
-            SAPConnection sapConn = new SAPConnection(SAPString);
-            return sapConn;
+            return new SAPConnection(ConfigurationManager.AppSettings["SAPCONN_" + key]);
         }
 
         private void btnInvokeRFC_Click(object sender, EventArgs e)
@@ -268,8 +262,7 @@ namespace SAPInvoker
                 string importParams = "";
                 foreach (var item in flowLayoutInputParams.Controls)
                 {
-                    Control c = (Control)item;
-                    NormalRFCParameterInput ctl = c as NormalRFCParameterInput;
+                    NormalRFCParameterInput ctl = item as NormalRFCParameterInput;
                     if (ctl != null)
                     {
                         string sql = ctl.ToSql();
@@ -284,8 +277,7 @@ namespace SAPInvoker
                 string exportParams = "";
                 foreach (var item in flowLayoutExportParams.Controls)
                 {
-                    Control c = (Control)item;
-                    NormalRFCParameterInput ctl = c as NormalRFCParameterInput;
+                    NormalRFCParameterInput ctl = item as NormalRFCParameterInput;
                     string sql = ctl.ToSql();
                     if (!string.IsNullOrEmpty(sql))
                     {
@@ -312,34 +304,32 @@ namespace SAPInvoker
                     MessageBox.Show("Must input Rfc/Bapi Name");
                     return;
                 }
-                string enviroment = Convert.ToString(listRFCSAPConn.SelectedItem);
-                if (string.IsNullOrEmpty(enviroment))
+                string environment = Convert.ToString(listRFCSAPConn.SelectedItem);
+                if (string.IsNullOrEmpty(environment))
                 {
                     MessageBox.Show("Must Select SAP Conn Name");
                     return;
                 }
-                conn = GetSAPConnection(enviroment);
+                conn = GetSAPConnection(environment);
                 // For example, rfcName "Z_A" with sqlParams "a,b" gives "Exec Z_A a,b".
                 string commandText = string.Format("Exec {0} {1}", rfcName, sqlParams);
                 SAPCommand cmd = new SAPCommand(conn);
                 cmd.CommandText = commandText;
                 foreach (var item in tableParamsInfo.SAPParameters)
                 {
-                    SAPParameter par = item;
-                    cmd.Parameters.Add(par);
+                    cmd.Parameters.Add(item);
                 }
                 conn.Open();
                 SAPDataReader reader = cmd.ExecuteReader();
                 DataSet dtResult = new DataSet();
                 // Table parameter values are read after ExecuteReader. Each value that is a
                 // DataTable becomes one table of the result.
-                foreach (var item in cmd.Parameters)
+                foreach (SAPParameter par in cmd.Parameters)
                 {
-                    SAPParameter par = (SAPParameter)item;
-                    var tabDtata = par.Value as DataTable;
-                    if (tabDtata != null)
+                    var tabData = par.Value as DataTable;
+                    if (tabData != null)
                     {
-                        dtResult.Tables.Add(tabDtata);
+                        dtResult.Tables.Add(tabData);
                     }
                 }
                 // This steps through every remaining result set without reading any rows before
@@ -360,7 +350,7 @@ namespace SAPInvoker
             }
             catch (Exception ex)
             {
-                Program.WriteExcetion(ex.Message);
+                Program.WriteException(ex.Message);
             }
             finally
             {
@@ -373,7 +363,7 @@ namespace SAPInvoker
         /// Safe to call from any thread. A call off the creating thread is reposted through
         /// BeginInvoke with the cached delegate.
         /// </summary>
-        internal void WriteExcption(object msg)
+        internal void WriteException(object msg)
         {
             if (this.CheckAccess())
             {
@@ -381,7 +371,7 @@ namespace SAPInvoker
             }
             else
             {
-                this.BeginInvoke(wcExcption, msg);
+                this.BeginInvoke(wcException, msg);
             }
         }
 

@@ -23,9 +23,9 @@ namespace SAPInvoker
 
         }
 
-        public static void WriteExcetion(string msg)
+        public static void WriteException(string msg)
         {
-            form.WriteExcption(msg);
+            form.WriteException(msg);
         }
 
         public static void WriteExecResult(string msg)
